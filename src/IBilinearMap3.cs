@@ -1,0 +1,8 @@
+namespace GameLogic
+{
+    public interface IBilinearMap3<T1, T2> : ILinearMap3<T1, T2>
+        where T1 : LinearSpace3 where T2 : LinearSpace3
+    {
+        XVector3<T1> BackMap(XVector3<T2> value);
+    }
+}

@@ -1,0 +1,10 @@
+using Utils;
+
+namespace GameLogic
+{
+    public interface IDragListener
+    {
+        void OnStartDrag();
+        void OnEndDrag();
+    }
+}

@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public interface IInvertable<out T>
+    {
+        T Invert { get; }
+    }
+}

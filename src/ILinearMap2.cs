@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public interface ILinearMap2<T1, T2> where T1 : LinearSpace2 where T2 : LinearSpace2
+    {
+        XVector2<T2> Map(XVector2<T1> value);
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace GameLogic
+{
+    public interface IMaterialStorage
+    {
+        Material GetSharedMaterial(string atlasName, bool monochrome);
+    }
+}

@@ -1,0 +1,10 @@
+using Utils;
+
+namespace GameLogic
+{
+    public interface IOverListener
+    {
+        void OnStartOver();
+        void OnEndOver();
+    }
+}

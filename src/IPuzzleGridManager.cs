@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace GameLogic
+{
+    public interface IPuzzleGridManager
+    {
+        void OnUpdate(float a);
+        GameObject GetCenterGameObject();
+        void Init();
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace GameLogic
+{
+    public interface IPuzzleTileRender
+    {
+        GameObject GameObject { get; }
+        Vector3 CurrentPosition { get; }
+        Quaternion CurrentRotation { get; }
+        Vector3 CurrentScale { get; }
+    }
+}

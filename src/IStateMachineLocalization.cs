@@ -1,0 +1,9 @@
+using DataBaseLib;
+
+namespace GameLogic
+{
+    public interface IStateMachineLocalization
+    {
+        void SwitchLanguage(string languageId);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using DataBaseLib;
+
+namespace GameLogic
+{
+    public interface IStateMachineShowDialoguePanel
+    {
+        void ShowDialoguePanel(string text, Action onOk, Action onCancel);
+        void ShowDialoguePanel(string text, Action onOk);
+        void ShowMessagePanel(string text, MessagePanelGui.PanelSize size, Action onClose);
+        void ShowMessagePanel(string text, MessagePanelGui.PanelSize size);
+
+        bool IsStateFocused();
+    }
+}

@@ -1,0 +1,11 @@
+using DataBaseLib;
+
+namespace GameLogic
+{
+    public interface IStateMachineShowTooltipPanel
+    {
+        void ShowTooltipPanel(LocalizedTextType text, XVector2<RealScreenSpace> position);
+        void ShowTooltipPanel(string text, XVector2<RealScreenSpace> position);
+        void HideTooltipPanel();
+    }
+}

@@ -1,0 +1,8 @@
+namespace GameLogic
+{
+    public interface IStream<T>
+    {
+        bool Ended { get; }
+        T Get();
+    }
+}

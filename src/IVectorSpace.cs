@@ -1,0 +1,8 @@
+namespace GameLogic
+{
+    public interface IVectorSpace<T>
+    {
+        T Multiply(float a);
+        T Plus(T other);
+    }
+}

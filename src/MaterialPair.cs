@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public struct MaterialPair
+    {
+        public string AtlasName;
+    }
+}
