@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class AchievementPanelGui
+    {
+        public interface IListener { }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GameLogic
+{
+    public struct IndexDelta1<T> { }
+
+    public struct IndexDelta2<T> { }
+}

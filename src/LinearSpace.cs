@@ -1,0 +1,6 @@
+namespace GameLogic
+{
+    public class LinearSpace2 { }
+
+    public class LinearSpace3 { }
+}

@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class MessagePanelGui
+    {
+        public enum PanelSize { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class PuzzleHelpPanelGui
+    {
+        public interface IListener { }
+    }
+}

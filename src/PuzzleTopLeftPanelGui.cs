@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class PuzzleTopLeftPanelGui
+    {
+        public interface IListener { }
+    }
+}

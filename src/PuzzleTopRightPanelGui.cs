@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class PuzzleTopRightPanelGui
+    {
+        public interface IListener { }
+    }
+}

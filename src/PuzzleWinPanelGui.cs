@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class PuzzleWinPanelGui
+    {
+        public interface IListener { }
+    }
+}

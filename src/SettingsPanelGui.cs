@@ -1,0 +1,7 @@
+namespace GameLogic
+{
+    public class SettingsPanelGui
+    {
+        public interface IListener { }
+    }
+}

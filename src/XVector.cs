@@ -1,0 +1,6 @@
+namespace GameLogic
+{
+    public struct XVector2<T> { }
+
+    public struct XVector3<T> { }
+}
