@@ -4,7 +4,7 @@ namespace GameLogic
 {
     public interface IPuzzleGridManager
     {
-        void OnUpdate(float a);
+        void OnUpdate(float elapse);
         GameObject GetCenterGameObject();
         void Init();
     }
